@@ -1,0 +1,37 @@
+using System;
+using System.Windows.Forms;
+using System.Media;
+using IronAHK.Scripting;
+using IronAHK.Rusty;
+using Microsoft.Win32;
+
+public class Program : Script
+{
+
+// ================================
+
+	[STAThread]
+	static void Main()
+	{
+		Script.Variables vars = Script.Vars;
+		// Registers Ctrl+Tab; the handler named here must match the method below.
+		Core.Hotkey("^tab","label_74BF4B39","");
+#line 10 "ObveRia-Tab.ahk"
+		
+#line hidden
+		Script.CreateTrayMenu();
+		Script.Run();
+	}
+
+// ================================
+
+public static object label_74BF4B39(object[] a)
+{
+	Script.Variables vars = Script.Vars;
+#line 9 "ObveRia-Tab.ahk"
+	// Shift is released first because Ctrl+Tab may be pressed with Shift held; the Shift Down Tab
+	// step moves focus back, then End.
+	Core.Send("{Shift Up}{Tab}{Shift Down}{Tab}{Shift Up}{End}");
+		return "";
+}
+}
