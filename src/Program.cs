@@ -15,7 +15,7 @@ public class Program : Script
 	{
 		Script.Variables vars = Script.Vars;
 		// Registers Ctrl+Tab; the handler named here must match the method below.
-		Core.Hotkey("^tab","label_74BF4B39","");
+		Core.Hotkey("^tab","CtrlTab","");
 #line 10 "ObveRia-Tab.ahk"
 		
 #line hidden
@@ -25,7 +25,7 @@ public class Program : Script
 
 // ================================
 
-public static object label_74BF4B39(object[] a)
+public static object CtrlTab(object[] a)
 {
 	Script.Variables vars = Script.Vars;
 #line 9 "ObveRia-Tab.ahk"
