@@ -13,7 +13,6 @@ public class Program : Script
 	[STAThread]
 	static void Main()
 	{
-		Script.Variables vars = Script.Vars;
 		// Registers Ctrl+Tab; the handler named here must match the method below.
 		Core.Hotkey("^tab","CtrlTab","");
 #line 10 "ObveRia-Tab.ahk"
@@ -27,7 +26,6 @@ public class Program : Script
 
 public static object CtrlTab(object[] a)
 {
-	Script.Variables vars = Script.Vars;
 #line 9 "ObveRia-Tab.ahk"
 	// Shift is released first because Ctrl+Tab may be pressed with Shift held; the Shift Down Tab
 	// step moves focus back, then End.

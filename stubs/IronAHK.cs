@@ -7,11 +7,6 @@ namespace IronAHK.Scripting
 {
 	public class Script
 	{
-		public class Variables
-		{
-		}
-
-		public static Variables Vars = new Variables();
 		internal static Dictionary<string, string> Hotkeys = new Dictionary<string, string>();
 
 		public static void CreateTrayMenu()
